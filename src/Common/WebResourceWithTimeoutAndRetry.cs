@@ -1,0 +1,49 @@
+namespace OXPd.Common {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/OXPd/common/2010/04/14")]
+    public sealed class WebResourceWithTimeoutAndRetry : WebResourceWithTimeout {
+        
+        private ushort maxConsecutiveRetriesField;
+
+        private ushort retryIntervalField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ushort maxConsecutiveRetries {
+            get {
+                return this.maxConsecutiveRetriesField;
+            }
+            set {
+                this.maxConsecutiveRetriesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ushort retryInterval {
+            get {
+                return this.retryIntervalField;
+            }
+            set {
+                this.retryIntervalField = value;
+            }
+        }
+        
+        public override string ToString() {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder("[");
+            sb.Append("binding=" + this.binding);
+            sb.Append(",connectionTimeout=" + this.connectionTimeout);
+            sb.Append(",maxConsecutiveRetries=" + this.maxConsecutiveRetries);
+            sb.Append(",networkCreditials=" + (this.networkCredentials == null ? "null" : this.networkCredentials.ToString()));
+            sb.Append(",responseTimeout=" + this.responseTimeout);
+            sb.Append(",retryInterval=" + this.retryInterval);
+            sb.Append(",uri=" + (this.uri == null ? "null" : this.uri.ToString()));
+            sb.Append("]");
+            return sb.ToString();
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace OXPd.Service.CertificateManagement
+{
+    using System;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="OXPd.Service.CertificateManagement.ICertificateManagementService", Namespace="http://www.hp.com/schemas/imaging/OXPd/service/certificatemanagement/2010/04/14")]
+    public interface ICertificateManagementService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.hp.com/schemas/imaging/OXPd/service/certificatemanagement/2010/04/" +
+            "14/ICertificateManagementService/ExportCertificates", ReplyAction="http://www.hp.com/schemas/imaging/OXPd/service/certificatemanagement/2010/04/" +
+            "14/ICertificateManagementService/ExportCertificates")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        OXPd.Service.CertificateManagement.ExportCertificatesResponse ExportCertificates(OXPd.Service.CertificateManagement.ExportCertificatesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.hp.com/schemas/imaging/OXPd/service/certificatemanagement/2010/04/" +
+            "14/ICertificateManagementService/ImportCertificate", ReplyAction="http://www.hp.com/schemas/imaging/OXPd/service/certificatemanagement/2010/04/" +
+            "14/ICertificateManagementService/ImportCertificate")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        OXPd.Service.CertificateManagement.ImportCertificateResponse ImportCertificate(OXPd.Service.CertificateManagement.ImportCertificateRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.hp.com/schemas/imaging/OXPd/service/certificatemanagement/2010/04/" +
+            "14/ICertificateManagementService/RemoveCertificate", ReplyAction="http://www.hp.com/schemas/imaging/OXPd/service/certificatemanagement/2010/04/" +
+            "14/ICertificateManagementService/RemoveCertificate")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        OXPd.Service.CertificateManagement.RemoveCertificateResponse RemoveCertificate(OXPd.Service.CertificateManagement.RemoveCertificateRequest request);
+    }
+}
