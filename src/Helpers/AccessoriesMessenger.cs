@@ -24,7 +24,7 @@ namespace OXPd.Helpers
         {
             var request = new EnumerateAccessoriesRequest();
 
-            IAccessoriesService channel = CreateChannel(false);
+            IAccessoriesService channel = GetChannel(false);
             try
             {
                 EnumerateAccessoriesResponse response = channel.EnumerateAccessories(request);
@@ -45,7 +45,7 @@ namespace OXPd.Helpers
         {
             var request = new GetOwnedAccessoryRecordsRequest();
 
-            IAccessoriesService channel = CreateChannel(true);
+            IAccessoriesService channel = GetChannel(true);
             try
             {
                 GetOwnedAccessoryRecordsResponse response = channel.GetOwnedAccessoryRecords(request);
@@ -66,7 +66,7 @@ namespace OXPd.Helpers
         {
             var request = new GetSharedAccessoryRecordsRequest();
 
-            IAccessoriesService channel = CreateChannel(true);
+            IAccessoriesService channel = GetChannel(true);
             try
             {
                 GetSharedAccessoryRecordsResponse response = channel.GetSharedAccessoryRecords(request);
@@ -85,7 +85,7 @@ namespace OXPd.Helpers
 
         public AccessoryClass[] GetSupportedAccessoryClasses()
         {
-            IAccessoriesService channel = CreateChannel(false);
+            IAccessoriesService channel = GetChannel(false);
             try
             {
                 AccessoryClass[] result = channel.GetSupportedAccessoryClasses();
@@ -101,7 +101,7 @@ namespace OXPd.Helpers
 
         public void HidClose(String accessoryContextId)
         {
-            IAccessoriesService channel = CreateChannel(false);
+            IAccessoriesService channel = GetChannel(false);
             try
             {
                 channel.HidClose(accessoryContextId);
@@ -116,7 +116,7 @@ namespace OXPd.Helpers
 
         public HidInfo HidGetInfo(String accessoryContextId)
         {
-            IAccessoriesService channel = CreateChannel(false);
+            IAccessoriesService channel = GetChannel(false);
             try
             {
                 HidInfo result = channel.HidGetInfo(accessoryContextId);
@@ -132,7 +132,7 @@ namespace OXPd.Helpers
 
         public void HidOpen(String accessoryContextId)
         {
-            IAccessoriesService channel = CreateChannel(false);
+            IAccessoriesService channel = GetChannel(false);
             try
             {
                 channel.HidOpen(accessoryContextId);
@@ -147,7 +147,7 @@ namespace OXPd.Helpers
 
         public HidReport HidReadReport(String accessoryContextId, HidReportType reportType)
         {
-            IAccessoriesService channel = CreateChannel(false);
+            IAccessoriesService channel = GetChannel(false);
             try
             {
                 HidReport result = channel.HidReadReport(accessoryContextId, reportType);
@@ -163,7 +163,7 @@ namespace OXPd.Helpers
 
         public void HidStartReading(String accessoryContextId, String serverContextId, WebResourceWithTimeout callback)
         {
-            IAccessoriesService channel = CreateChannel(false);
+            IAccessoriesService channel = GetChannel(false);
             try
             {
                 channel.HidStartReading(accessoryContextId, serverContextId, callback);
@@ -178,7 +178,7 @@ namespace OXPd.Helpers
 
         public void HidStopReading(String accessoryContextId)
         {
-            IAccessoriesService channel = CreateChannel(false);
+            IAccessoriesService channel = GetChannel(false);
             try
             {
                 channel.HidStopReading(accessoryContextId);
@@ -193,7 +193,7 @@ namespace OXPd.Helpers
 
         public void HidWriteReport(String accessoryContextId, HidReport hidReport)
         {
-            IAccessoriesService channel = CreateChannel(false);
+            IAccessoriesService channel = GetChannel(false);
             try
             {
                 channel.HidWriteReport(accessoryContextId, hidReport);
@@ -208,7 +208,7 @@ namespace OXPd.Helpers
 
         public void RegisterOwnedAccessory(OwnedAccessoryRecord ownedAccessoryRecord)
         {
-            IAccessoriesService channel = CreateChannel(true);
+            IAccessoriesService channel = GetChannel(true);
             try
             {
                 channel.RegisterOwnedAccessory(ownedAccessoryRecord);
@@ -223,7 +223,7 @@ namespace OXPd.Helpers
 
         public void RegisterSharedAccessory(SharedAccessoryRecord sharedAccessoryRecord)
         {
-            IAccessoriesService channel = CreateChannel(true);
+            IAccessoriesService channel = GetChannel(true);
             try
             {
                 channel.RegisterSharedAccessory(sharedAccessoryRecord);
@@ -238,7 +238,7 @@ namespace OXPd.Helpers
 
         public void ReleaseSharedAccessoryContext(String accessoryContextId)
         {
-            IAccessoriesService channel = CreateChannel(false);
+            IAccessoriesService channel = GetChannel(false);
             try
             {
                 channel.ReleaseSharedAccessoryContext(accessoryContextId);
@@ -253,7 +253,7 @@ namespace OXPd.Helpers
 
         public void ResendOwnedAccessoryEvent(ushort vendorId, ushort productId, String serialNumber)
         {
-            IAccessoriesService channel = CreateChannel(false);
+            IAccessoriesService channel = GetChannel(false);
 
             try
             {
@@ -269,7 +269,7 @@ namespace OXPd.Helpers
 
         public string ReserveSharedAccessoryContext(String uiContextId, ushort vendorId, ushort productId, String serialNumber)
         {
-            IAccessoriesService channel = CreateChannel(false);
+            IAccessoriesService channel = GetChannel(false);
             try
             {
                 string result = channel.ReserveSharedAccessoryContext(uiContextId, vendorId, productId, serialNumber);
@@ -285,7 +285,7 @@ namespace OXPd.Helpers
 
         public void UnregisterAccessory(ushort vendorId, ushort productId, String serialNumber)
         {
-            IAccessoriesService channel = CreateChannel(true);
+            IAccessoriesService channel = GetChannel(true);
             try
             {
                 channel.UnregisterAccessory(vendorId, productId, serialNumber);

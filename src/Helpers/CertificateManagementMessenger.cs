@@ -21,7 +21,7 @@ namespace OXPd.Helpers
 
         public void ImportCertificate(byte[] certificate)
         {
-            ICertificateManagementService channel = CreateChannel(true);
+            ICertificateManagementService channel = GetChannel(true);
             try
             {
                 var request = new ImportCertificateRequest { certificate = certificate };
@@ -37,7 +37,7 @@ namespace OXPd.Helpers
 
         public void RemoveCertificate(byte[] certificate)
         {
-            ICertificateManagementService channel = CreateChannel(true);
+            ICertificateManagementService channel = GetChannel(true);
             try
             {
                 var request = new RemoveCertificateRequest { certificate = certificate };
@@ -53,7 +53,7 @@ namespace OXPd.Helpers
 
         public byte[][] ExportCertificates()
         {
-            ICertificateManagementService channel = CreateChannel(true);
+            ICertificateManagementService channel = GetChannel(true);
             try
             {
                 var request = new ExportCertificatesRequest();

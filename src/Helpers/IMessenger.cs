@@ -16,6 +16,7 @@ namespace OXPd.Helpers
 
         protected long maximumMessageSize;
         protected int sendTimeoutInMinutes;
+        protected int maxConnectionRetries;
 
         private string hostname;
 
@@ -76,7 +77,7 @@ namespace OXPd.Helpers
             return sb.ToString();
         }
 
-        protected T CreateChannel(bool usingAdminPassword)
+        protected T GetChannel(bool usingAdminPassword)
         {
             string username = CalculateUsername(usingAdminPassword);
             string password = CalculatePassword(usingAdminPassword);

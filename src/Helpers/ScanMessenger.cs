@@ -14,7 +14,7 @@ namespace OXPd.Helpers {
         public ScanMessenger(string hostname, bool useHttps, string adminPassword)
             : base(hostname, useHttps, adminPassword) { }
 
-        protected override string ServiceRelativeUri() {
+        protected override string ServiceName() {
             return "ScanService";
         }
 

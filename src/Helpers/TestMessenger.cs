@@ -32,7 +32,7 @@ namespace OXPd.Helpers
             // These assignments run after the base constructor, so they replace whatever it set.
             // 655360 bytes is 640 KiB (640 × 1024) per received message. Only this messenger sets
             // maxConnectionRetries; UIConfigurationMessenger keeps the inherited value.
-            maximumReceivedMessageSize = 655360L;
+            maximumMessageSize = 655360L;
             maxConnectionRetries = 10;
         }
 

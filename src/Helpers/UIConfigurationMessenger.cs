@@ -35,7 +35,7 @@ namespace OXPd.Helpers
             // Raises the received-message limit to 655360 bytes (640 KiB) after the base
             // constructor has run. Unlike TestMessenger, this messenger leaves
             // maxConnectionRetries at its inherited value.
-            maximumReceivedMessageSize = 655360L;
+            maximumMessageSize = 655360L;
         }
 
         protected override string ServiceName()

@@ -157,14 +157,14 @@ namespace OXPd.Service.Scan {
             "faultFileOptions")]
         [System.ServiceModel.XmlSerializerFormatAttribute()]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(OXPd.Common.WebResource))]
-        OXPd.Service.Scan.FileOptions GetDefaultFileOptions(OXPd.Service.Scan.FileType fileType, OXPd.Common.ColorMode colorMode);
+        OXPd.Service.Scan.FileOptions GetDefaultFileOptions(OXPd.Service.Scan.FileType fileType, OXPd.Service.Scan.ColorMode colorMode);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.hp.com/schemas/imaging/OXPd/service/scan/2010/04/14/IScanService/GetFi" +
             "leOptionsProfile", ReplyAction="http://www.hp.com/schemas/imaging/OXPd/service/scan/2010/04/14/IScanService/GetFi" +
             "leOptionsProfile")]
         [System.ServiceModel.XmlSerializerFormatAttribute()]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(OXPd.Common.WebResource))]
-        OXPd.Service.Scan.FileOptionsProfile GetFileOptionsProfile(OXPd.Service.Scan.FileType fileType, OXPd.Common.ColorMode colorMode);
+        OXPd.Service.Scan.FileOptionsProfile GetFileOptionsProfile(OXPd.Service.Scan.FileType fileType, OXPd.Service.Scan.ColorMode colorMode);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.hp.com/schemas/imaging/OXPd/service/scan/2010/04/14/IScanService/GetSc" +
             "anJobStatus", ReplyAction="http://www.hp.com/schemas/imaging/OXPd/service/scan/2010/04/14/IScanService/GetSc" +
