@@ -46,7 +46,8 @@ public class DeviceTests : IClassFixture<DeviceFixture>
     public void EchoesThroughTheTestService()
     {
         var callback = new WebResourceWithTimeout { uri = "http://localhost/echo" };
-        byte[] data = { 0, 1, 254, 255 };
+        // Larger than WCF's default 64 KiB reply: the messenger's own 640 KiB limit must reach its binding.
+        byte[] data = Enumerable.Range(0, 100_000).Select(i => (byte)i).ToArray();
         Assert.Equal("héllo <device>", test.SyncEchoString("héllo <device>", 5));
         Assert.Equal(data, test.SyncEchoBinary(data, 0));
         test.AsyncEchoString("later", 0, callback);
