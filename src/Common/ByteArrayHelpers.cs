@@ -36,7 +36,7 @@ namespace OXPd.Common {
             strBuilder.Append("[len=")
                 .Append(data.Length)
                 .Append(" MD5=");
-            MD5 md5 = new MD5CryptoServiceProvider();
+            using MD5 md5 = new MD5CryptoServiceProvider();
             byte[] hash = md5.ComputeHash(data);
             foreach (byte b in hash) {
                 strBuilder.Append(b.ToString("X2"));

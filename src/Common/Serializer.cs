@@ -18,7 +18,7 @@ namespace OXPd.Common {
         public static string ToXml(T source) {
             using (MemoryStream memoryStream = new MemoryStream()) {
                 XmlSerializer serializer = new XmlSerializer(typeof(T));
-                using (XmlTextWriter xmlWriter = new XmlTextWriter(memoryStream, Encoding.UTF8)) {
+                using (XmlTextWriter xmlWriter = new XmlTextWriter(memoryStream, new UTF8Encoding(false))) {
                     serializer.Serialize(xmlWriter, source);
                     using (MemoryStream mStream = (MemoryStream)xmlWriter.BaseStream) {
                         UTF8Encoding utf8 = new UTF8Encoding();
@@ -68,7 +68,7 @@ namespace OXPd.Common {
         /// <returns>An object of type T populated with information from the given XML file.</returns>
         public static T FromFile(string filename) {
             XmlSerializer serializer = new XmlSerializer(typeof(T));
-            using (Stream xmlStream = new FileStream(filename, FileMode.Open)) {
+            using (Stream xmlStream = new FileStream(filename, FileMode.Open, FileAccess.Read)) {
                 return (T)serializer.Deserialize(xmlStream);
             }
         }

@@ -159,7 +159,7 @@ namespace OXPd.Helpers
 
         public override string ToString()
         {
-            return "[" + ServiceName() + " Messenger,hostname=" + hostname + ",uri=" + serviceUri + ",useHttps=" + useHttps + ",adminPassword=" + adminPassword + "]";
+            return "[" + ServiceName() + " Messenger,hostname=" + hostname + ",uri=" + serviceUri + ",useHttps=" + useHttps + ",adminPassword=" + (!string.IsNullOrEmpty(adminPassword) ? "********" : "null") + "]";
         }
 
         public void Close()

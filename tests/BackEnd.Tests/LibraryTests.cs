@@ -30,6 +30,7 @@ public class LibraryTests
     {
         ScanTicket ticket = Ticket();
         string xml = Serializer<ScanTicket>.ToXml(ticket);
+        Assert.StartsWith("<?xml", xml, StringComparison.Ordinal);
         Assert.Contains(">3</maxConsecutiveRetries>", xml);
         Assert.Equal(ticket.ToString(), Serializer<ScanTicket>.FromXml(xml).ToString());
 
@@ -67,10 +68,12 @@ public class LibraryTests
     [Fact] // J3
     public void MessengerBuildsServiceUriAndChecksItsArguments()
     {
-        using (var https = new ScanMessenger("device.local"))
+        using (var https = new ScanMessenger("device.local", "s3cret"))
         {
             Assert.Equal("https://device.local:7627/hp/device/webservices/OXPd/ScanService", https.ServiceUri);
             Assert.Contains("useHttps=True", https.ToString());
+            Assert.Contains("adminPassword=********", https.ToString());
+            Assert.DoesNotContain("s3cret", https.ToString());
         }
         Assert.Equal("http://[::1]:57627/hp/device/webservices/OXPd/TestService", new TestMessenger("::1", false).ServiceUri);
         Assert.Equal("hostname cannot be null", Assert.Throws<Exception>(() => new UIConfigurationMessenger(null)).Message);
