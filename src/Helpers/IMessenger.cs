@@ -107,24 +107,24 @@ namespace OXPd.Helpers
                 var textMessageEncoding = new TextMessageEncodingBindingElement();
                 textMessageEncoding.MessageVersion = System.ServiceModel.Channels.MessageVersion.Soap12WSAddressingAugust2004;
 
-                HttpTransportBindingElement machineMessageElement;
+                HttpTransportBindingElement transportBindingElement;
                 if (UseHttps == HTTPS_ENABLED)
                 {
-                    machineMessageElement = new HttpsTransportBindingElement();
+                    transportBindingElement = new HttpsTransportBindingElement();
                 }
                 else
                 {
-                    machineMessageElement = new HttpTransportBindingElement();
+                    transportBindingElement = new HttpTransportBindingElement();
                 }
 
-                machineMessageElement.AuthenticationScheme = System.Net.AuthenticationSchemes.Basic;
+                transportBindingElement.AuthenticationScheme = System.Net.AuthenticationSchemes.Basic;
 
                 if (maximumMessageSize != 0)
                 {
-                    machineMessageElement.MaxReceivedMessageSize = maximumMessageSize;
+                    transportBindingElement.MaxReceivedMessageSize = maximumMessageSize;
                 }
 
-                var customBinding = new CustomBinding(textMessageEncoding, machineMessageElement);
+                var customBinding = new CustomBinding(textMessageEncoding, transportBindingElement);
                 customBinding.Name = ServiceName();
                 if (sendTimeoutInMinutes != 0) { customBinding.SendTimeout = new TimeSpan(0, 0, sendTimeoutInMinutes, 0, 0); }
 
