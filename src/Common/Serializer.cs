@@ -20,10 +20,7 @@ namespace OXPd.Common {
                 XmlSerializer serializer = new XmlSerializer(typeof(T));
                 using (XmlTextWriter xmlWriter = new XmlTextWriter(memoryStream, new UTF8Encoding(false))) {
                     serializer.Serialize(xmlWriter, source);
-                    using (MemoryStream mStream = (MemoryStream)xmlWriter.BaseStream) {
-                        UTF8Encoding utf8 = new UTF8Encoding();
-                        return utf8.GetString(mStream.ToArray());
-                    }
+                    return new UTF8Encoding().GetString(memoryStream.ToArray());
                 }
             }
         }

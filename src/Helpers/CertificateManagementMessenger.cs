@@ -25,7 +25,7 @@ namespace OXPd.Helpers
             try
             {
                 var request = new ImportCertificateRequest { certificate = certificate };
-                ImportCertificateResponse response = channel.ImportCertificate(request);
+                channel.ImportCertificate(request);
                 ((ICommunicationObject)channel).Close();
             }
             catch (Exception)
@@ -41,7 +41,7 @@ namespace OXPd.Helpers
             try
             {
                 var request = new RemoveCertificateRequest { certificate = certificate };
-                RemoveCertificateResponse response = channel.RemoveCertificate(request);
+                channel.RemoveCertificate(request);
                 ((ICommunicationObject)channel).Close();
             }
             catch (Exception)

@@ -133,9 +133,7 @@ namespace OXPd.Helpers
                 this.factory.Credentials.UserName.Password = password;
             }
 
-            T channel = this.factory.CreateChannel(endpointAddress);
-
-            return channel;
+            return this.factory.CreateChannel(endpointAddress);
         }
 
         protected virtual String CalculateUsername(bool usingAdminPassword)

@@ -110,7 +110,7 @@ namespace OXPd.Helpers
                 var request = new OXPd.Service.Test.AsyncEchoBinaryRequest(data, millisecondsDelay, callback);
                 // The response object is never read; returning normally only signals that the call
                 // succeeded.
-                var response = channel.AsyncEchoBinary(request);
+                channel.AsyncEchoBinary(request);
                 ((System.ServiceModel.ICommunicationObject)channel).Close();
             }
             catch (Exception)
